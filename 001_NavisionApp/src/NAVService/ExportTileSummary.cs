@@ -1,0 +1,25 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.ServiceModel;
+using System.Xml.Serialization;
+
+namespace NavisionApp.NAVService
+{
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThrough]
+    [MessageContract(IsWrapped=true, WrapperName="ExportTileSummary", WrapperNamespace="urn:microsoft-dynamics-schemas/codeunit/TileSummary")]
+    public class ExportTileSummary
+    {
+        [MessageBodyMember(Namespace="urn:microsoft-dynamics-schemas/codeunit/TileSummary", Order=0)]
+        public TileSummary tilesummary;
+
+        public ExportTileSummary()
+        {
+        }
+
+        public ExportTileSummary(TileSummary tilesummary)
+        {
+            this.tilesummary = tilesummary;
+        }
+    }
+}
