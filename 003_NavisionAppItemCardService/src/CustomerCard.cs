@@ -1,4 +1,14 @@
 namespace NavisionApp.ItemCardService {
+    using Blocked = NavisionApp.NAVService.Blocked1;
+    using Tax_Identification_Type = NavisionApp.NAVService.Tax_Identification_Type1;
+    using Application_Method = NavisionApp.NAVService.Application_Method1;
+    using Copy_Sell_to_Addr_to_Qte_From = NavisionApp.NAVService.Copy_Sell_to_Addr_to_Qte_From;
+    using Reserve1 = NavisionApp.NAVService.Reserve2;
+    using Shipping_Advice = NavisionApp.NAVService.Shipping_Advice1;
+    using Bank_Communication = NavisionApp.NAVService.Bank_Communication1;
+    using Check_Date_Format = NavisionApp.NAVService.Check_Date_Format1;
+    using Check_Date_Separator = NavisionApp.NAVService.Check_Date_Separator1;
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

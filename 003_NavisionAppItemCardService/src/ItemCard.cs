@@ -1,6 +1,6 @@
 using System;
 
-namespace NavisionApp.ItemCardService {
+namespace NavisionApp.NAVService {
 
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]

@@ -1,5 +1,6 @@
 namespace NavisionApp.ItemCardService {
     using System;
+    using ItemCard_Fields = NavisionApp.NAVService.ItemCard_Fields;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17626")]

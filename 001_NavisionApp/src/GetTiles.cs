@@ -1,0 +1,6 @@
+namespace NavisionApp
+{
+    public class GetTiles
+    {
+    }
+}
