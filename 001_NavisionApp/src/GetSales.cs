@@ -73,7 +73,7 @@ namespace NavisionApp
                 tempValue.custAddr2 = sales.Sell_to_Address_2;
                 tempValue.custCity = sales.Sell_to_City;
                 tempValue.custState = sales.Sell_to_County;
-                tempValue.custZipcode = sales.Sell_to_County;
+                tempValue.custZipcode = sales.Sell_to_Post_Code;
                 tempValue.custContactNo = sales.Sell_to_Contact_No;
                 tempValue.orderDate = sales.Order_Date.ToString();
 
@@ -120,7 +120,7 @@ namespace NavisionApp
                 tempValue.custAddr2 = sales.Sell_to_Address_2;
                 tempValue.custCity = sales.Sell_to_City;
                 tempValue.custState = sales.Sell_to_County;
-                tempValue.custZipcode = sales.Sell_to_County;
+                tempValue.custZipcode = sales.Sell_to_Post_Code;
                 tempValue.custContactNo = sales.Sell_to_Contact_No;
                 tempValue.orderDate = sales.Order_Date.Date.ToString();
                 tempValue.shipmentAgent = sales.Shipping_Agent_Code;

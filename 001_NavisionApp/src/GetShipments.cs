@@ -40,7 +40,7 @@ namespace NavisionApp
                     objShipment.custAddr = shipmentObj.Sell_to_Address;
                     objShipment.custAddr2 = shipmentObj.Sell_to_Address_2;
                     objShipment.custCity = shipmentObj.Sell_to_City;
-                    objShipment.custState = shipmentObj.Sell_to_City;
+                    objShipment.custState = shipmentObj.Sell_to_County;
                     objShipment.custZipcode = shipmentObj.Sell_to_Post_Code;
                     objShipment.custContactName = shipmentObj.Sell_to_Contact;
                     objShipment.postingDate = shipmentObj.Posting_Date.Date.ToString();
@@ -88,7 +88,7 @@ namespace NavisionApp
                     objShipment.custAddr = shipmentObj.Sell_to_Address;
                     objShipment.custAddr2 = shipmentObj.Sell_to_Address_2;
                     objShipment.custCity = shipmentObj.Sell_to_City;
-                    objShipment.custState = shipmentObj.Sell_to_City;
+                    objShipment.custState = shipmentObj.Sell_to_County;
                     objShipment.custZipcode = shipmentObj.Sell_to_Post_Code;
                     objShipment.custContactName = shipmentObj.Sell_to_Contact;
                     objShipment.postingDate = shipmentObj.Posting_Date.Date.ToString();
