@@ -6,7 +6,7 @@ namespace Windows.System
     {
         public static global::System.Threading.Tasks.Task<bool> LaunchUriAsync(global::System.Uri uri)
         {
-            global::System.Console.WriteLine(uri);
+            global::System.Console.WriteLine(uri.OriginalString);
             return global::System.Threading.Tasks.Task.FromResult(true);
         }
     }
