@@ -14,7 +14,7 @@ namespace NavisionApp
             try
             {
                 string uri = "http://localhost:7047/DynamicsNAV70/WS/CRONUS USA, Inc./Page/PurchaseOrder";
-                var svc = new PurchaseOrder_PortClient(webServiceHelper.GetNAVBinding(), new System.ServiceModel.EndpointAddress(uri));
+                using var svc = new PurchaseOrder_PortClient(webServiceHelper.GetNAVBinding(), new System.ServiceModel.EndpointAddress(uri));
                 svc.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
                 svc.ClientCredentials.Windows.ClientCredential.UserName = "navuser";
                 svc.ClientCredentials.Windows.ClientCredential.Password = "<password>";
@@ -57,7 +57,7 @@ namespace NavisionApp
             try
             {
                 string uri = "http://localhost:7047/DynamicsNAV70/WS/CRONUS USA, Inc./Page/PurchaseOrder";
-                var svc = new PurchaseOrder_PortClient(webServiceHelper.GetNAVBinding(), new System.ServiceModel.EndpointAddress(uri));
+                using var svc = new PurchaseOrder_PortClient(webServiceHelper.GetNAVBinding(), new System.ServiceModel.EndpointAddress(uri));
                 svc.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
                 svc.ClientCredentials.Windows.ClientCredential.UserName = "navuser";
                 svc.ClientCredentials.Windows.ClientCredential.Password = "<password>";

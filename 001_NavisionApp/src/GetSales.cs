@@ -50,7 +50,7 @@ namespace NavisionApp
         public List<SalesHeader> LoadSales()
         {
             string webServiceAddress = "http://localhost:7047/DynamicsNAV70/WS/CRONUS USA, Inc./Page/SalesOrder";
-            SalesOrder_PortClient salesOrderPortClient = new SalesOrder_PortClient(webServiceHelper.GetNAVBinding(), new System.ServiceModel.EndpointAddress(webServiceAddress));
+            using SalesOrder_PortClient salesOrderPortClient = new SalesOrder_PortClient(webServiceHelper.GetNAVBinding(), new System.ServiceModel.EndpointAddress(webServiceAddress));
 
             salesOrderPortClient.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Delegation;
             salesOrderPortClient.ClientCredentials.Windows.ClientCredential.UserName = "salesuser";
@@ -91,7 +91,7 @@ namespace NavisionApp
         public List<SalesHeader> SearchSales(string searchString)
         {
             string webServiceAddress = "http://localhost:7047/DynamicsNAV70/WS/CRONUS USA, Inc./Page/SalesOrder";
-            SalesOrder_PortClient salesOrderPortClient = new SalesOrder_PortClient(webServiceHelper.GetNAVBinding(), new System.ServiceModel.EndpointAddress(webServiceAddress));
+            using SalesOrder_PortClient salesOrderPortClient = new SalesOrder_PortClient(webServiceHelper.GetNAVBinding(), new System.ServiceModel.EndpointAddress(webServiceAddress));
 
             salesOrderPortClient.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Delegation;
             salesOrderPortClient.ClientCredentials.Windows.ClientCredential.UserName = "salesuser";

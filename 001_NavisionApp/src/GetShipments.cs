@@ -16,7 +16,7 @@ namespace NavisionApp
             {
                 string strURL = "http://localhost:7047/DynamicsNAV70/WS/CRONUS USA, Inc./Page/ShipmentCard";
 
-                NAVService.ShipmentCard_PortClient NAVWS = new NAVService.ShipmentCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(strURL));
+                using NAVService.ShipmentCard_PortClient NAVWS = new NAVService.ShipmentCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(strURL));
 
                 NAVWS.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Delegation;
                 NAVWS.ClientCredentials.Windows.ClientCredential.UserName = "navuser";
@@ -59,7 +59,7 @@ namespace NavisionApp
             {
                 string strURL = "http://localhost:7047/DynamicsNAV70/WS/CRONUS USA, Inc./Page/ShipmentCard";
 
-                NAVService.ShipmentCard_PortClient NAVWS = new NAVService.ShipmentCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(strURL));
+                using NAVService.ShipmentCard_PortClient NAVWS = new NAVService.ShipmentCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(strURL));
 
                 NAVWS.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Delegation;
                 NAVWS.ClientCredentials.Windows.ClientCredential.UserName = "navuser";

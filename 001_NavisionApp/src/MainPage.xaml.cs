@@ -63,7 +63,7 @@ namespace NavisionApp
             {
                 string url = "http://localhost:7047/DynamicsNAV70/WS/CRONUS USA, Inc./Page/CustomerCard";
                 //Retreive Customer Service
-                NAVService.CustomerCard_PortClient client = new NAVService.CustomerCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(url));
+                using NAVService.CustomerCard_PortClient client = new NAVService.CustomerCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(url));
                 client.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Delegation;
                 client.ClientCredentials.Windows.ClientCredential.UserName = "appuser";
                 client.ClientCredentials.Windows.ClientCredential.Password = "<password>";
@@ -104,7 +104,7 @@ namespace NavisionApp
             {
                 string url = "http://localhost:7047/DynamicsNAV70/WS/CRONUS USA, Inc./Page/CustomerCard";
                 //Retreive Customer Service
-                NAVService.CustomerCard_PortClient client = new NAVService.CustomerCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(url));
+                using NAVService.CustomerCard_PortClient client = new NAVService.CustomerCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(url));
                 client.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Delegation;
                 client.ClientCredentials.Windows.ClientCredential.UserName = "appuser";
                 client.ClientCredentials.Windows.ClientCredential.Password = "<password>";
@@ -177,7 +177,7 @@ namespace NavisionApp
             {
                 string url = "http://localhost:7047/DynamicsNAV70/WS/CRONUS USA, Inc./Page/ItemCard";
                 //Mention the Web Service Name
-                ItemCard_PortClient client = new ItemCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(url));
+                using ItemCard_PortClient client = new ItemCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(url));
                 //Authenticate the Service
                 client.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Delegation;
                 client.ClientCredentials.Windows.ClientCredential.UserName = "appuser";
@@ -223,7 +223,7 @@ namespace NavisionApp
             {
                 string url = "http://localhost:7047/DynamicsNAV70/WS/CRONUS USA, Inc./Page/ItemCard";
                 //Mention the Web Service Name
-                ItemCard_PortClient client = new ItemCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(url));
+                using ItemCard_PortClient client = new ItemCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(url));
                 //Authenticate the Service
                 client.ClientCredentials.Windows.AllowedImpersonationLevel = TokenImpersonationLevel.Delegation;
                 client.ClientCredentials.Windows.ClientCredential.UserName = "appuser";

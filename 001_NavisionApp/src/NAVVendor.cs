@@ -39,7 +39,7 @@ namespace NavisionApp
             {
                 string url = "http://localhost:7047/DynamicsNAV70/WS/CRONUS USA, Inc./Page/VendorCard";
 
-                NAVService.VendorCard_PortClient wsd = new NAVService.VendorCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(url));
+                using NAVService.VendorCard_PortClient wsd = new NAVService.VendorCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(url));
                 //Local server string development username and password
                 wsd.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
                 wsd.ClientCredentials.Windows.ClientCredential.UserName = "serviceuser";
@@ -78,7 +78,7 @@ namespace NavisionApp
             {
                 string url = "http://localhost:7047/DynamicsNAV70/WS/CRONUS USA, Inc./Page/VendorCard";
 
-                NAVService.VendorCard_PortClient wsd = new NAVService.VendorCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(url));
+                using NAVService.VendorCard_PortClient wsd = new NAVService.VendorCard_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(url));
                 //Local server string development username and password
                 wsd.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Impersonation;
                 wsd.ClientCredentials.Windows.ClientCredential.UserName = "serviceuser";

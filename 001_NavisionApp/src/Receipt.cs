@@ -21,7 +21,7 @@ namespace NavisionApp
                 string url = "http://localhost:7047/DynamicsNAV70/WS/CRONUS USA, Inc./Codeunit/TileSummary";
 
                 // Create new instance of TileSummary_PortClient
-                TileSummary_PortClient client = new TileSummary_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(url));
+                using TileSummary_PortClient client = new TileSummary_PortClient(webServiceHelper.GetNAVBinding(), new EndpointAddress(url));
                 client.ClientCredentials.Windows.AllowedImpersonationLevel = System.Security.Principal.TokenImpersonationLevel.Delegation;
                 client.ClientCredentials.Windows.ClientCredential.UserName = "demouser";
                 client.ClientCredentials.Windows.ClientCredential.Password = "<password>";
