@@ -20,9 +20,9 @@ namespace NavisionApp
                 svc.ClientCredentials.Windows.ClientCredential.Password = "<password>";
                 svc.ClientCredentials.Windows.ClientCredential.Domain = "EXAMPLEDOMAIN";
 
-                var result1 = svc.ReadMultipleAsync(new PurchaseOrder_Filter[] { }, null, 30);
+                var task = svc.ReadMultipleAsync(new PurchaseOrder_Filter[] { }, null, 30);
 
-                ReadMultiple_Result3 result = result1.Result;
+                ReadMultiple_Result3 result = task.Result;
 
                 List<PurchHeader> purchHeaderElements = new List<PurchHeader>();
 
@@ -46,7 +46,7 @@ namespace NavisionApp
                 }
                 return purchHeaderElements;
             }
-            catch (Exception exp1)
+            catch (Exception)
             {
                 throw;
             }
@@ -70,9 +70,9 @@ namespace NavisionApp
                     Criteria = "@*" + searchString + "*"
                 });
 
-                var result1 = svc.ReadMultipleAsync(filters.ToArray(), null, 30);
+                var task = svc.ReadMultipleAsync(filters.ToArray(), null, 30);
 
-                ReadMultiple_Result3 result = result1.Result;
+                ReadMultiple_Result3 result = task.Result;
 
                 List<PurchHeader> purchHeaderElements = new List<PurchHeader>();
 
@@ -96,7 +96,7 @@ namespace NavisionApp
                 }
                 return purchHeaderElements;
             }
-            catch (Exception exp1)
+            catch (Exception)
             {
                 throw;
             }

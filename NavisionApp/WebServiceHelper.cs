@@ -33,7 +33,7 @@ namespace NavisionApp
 
                 return binding;
             }
-            catch(Exception ex)
+            catch(Exception)
             {
                 throw;
             }
