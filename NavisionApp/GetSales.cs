@@ -61,28 +61,27 @@ namespace NavisionApp
             ReadMultiple_Result4 result = task.Result;
 
             List<SalesHeader> salesList = new List<SalesHeader>();
-            List<SalesLine> salesListLines = new List<SalesLine>();
 
             foreach (SalesOrder sales in result.ReadMultiple_Result)
             {
-                SalesHeader tempValue = new SalesHeader();
-                tempValue.orderNo = sales.No;
-                tempValue.custNo = sales.Sell_to_Customer_No;
-                tempValue.custName = sales.Sell_to_Customer_Name;
-                tempValue.custAddr = sales.Sell_to_Address;
-                tempValue.custAddr2 = sales.Sell_to_Address_2;
-                tempValue.custCity = sales.Sell_to_City;
-                tempValue.custState = sales.Sell_to_County;
-                tempValue.custZipcode = sales.Sell_to_Post_Code;
-                tempValue.custContactNo = sales.Sell_to_Contact_No;
-                tempValue.orderDate = sales.Order_Date.ToString();
+                SalesHeader salesHeader = new SalesHeader();
+                salesHeader.orderNo = sales.No;
+                salesHeader.custNo = sales.Sell_to_Customer_No;
+                salesHeader.custName = sales.Sell_to_Customer_Name;
+                salesHeader.custAddr = sales.Sell_to_Address;
+                salesHeader.custAddr2 = sales.Sell_to_Address_2;
+                salesHeader.custCity = sales.Sell_to_City;
+                salesHeader.custState = sales.Sell_to_County;
+                salesHeader.custZipcode = sales.Sell_to_Post_Code;
+                salesHeader.custContactNo = sales.Sell_to_Contact_No;
+                salesHeader.orderDate = sales.Order_Date.ToString();
 
-                tempValue.shipmentAgent = sales.Shipping_Agent_Code;
-                tempValue.shipmentService = sales.Shipping_Agent_Service_Code;
-                tempValue.orderAmt = String.Format("{0:C}", Convert.ToDecimal(sales.Total_Order_Amount));
-                tempValue.payTerms = sales.Payment_Terms_Code;
-                tempValue.status = sales.Status.ToString();
-                salesList.Add(tempValue);
+                salesHeader.shipmentAgent = sales.Shipping_Agent_Code;
+                salesHeader.shipmentService = sales.Shipping_Agent_Service_Code;
+                salesHeader.orderAmt = String.Format("{0:C}", Convert.ToDecimal(sales.Total_Order_Amount));
+                salesHeader.payTerms = sales.Payment_Terms_Code;
+                salesHeader.status = sales.Status.ToString();
+                salesList.Add(salesHeader);
             }
             return salesList;
         }
@@ -108,28 +107,27 @@ namespace NavisionApp
             ReadMultiple_Result4 result = task.Result;
 
             List<SalesHeader> salesList = new List<SalesHeader>();
-            List<SalesLine> salesListLines = new List<SalesLine>();
 
             foreach (SalesOrder sales in result.ReadMultiple_Result)
             {
-                SalesHeader tempValue = new SalesHeader();
-                tempValue.orderNo = sales.No;
-                tempValue.custNo = sales.Sell_to_Customer_No;
-                tempValue.custName = sales.Sell_to_Customer_Name;
-                tempValue.custAddr = sales.Sell_to_Address;
-                tempValue.custAddr2 = sales.Sell_to_Address_2;
-                tempValue.custCity = sales.Sell_to_City;
-                tempValue.custState = sales.Sell_to_County;
-                tempValue.custZipcode = sales.Sell_to_Post_Code;
-                tempValue.custContactNo = sales.Sell_to_Contact_No;
-                tempValue.orderDate = sales.Order_Date.Date.ToString();
-                tempValue.shipmentAgent = sales.Shipping_Agent_Code;
-                tempValue.shipmentService = sales.Shipping_Agent_Service_Code;
-                tempValue.orderAmt = String.Format("{0:C}", Convert.ToDecimal(sales.Total_Order_Amount));
-                tempValue.payTerms = sales.Payment_Terms_Code;
-                tempValue.status = sales.Status.ToString();
+                SalesHeader salesHeader = new SalesHeader();
+                salesHeader.orderNo = sales.No;
+                salesHeader.custNo = sales.Sell_to_Customer_No;
+                salesHeader.custName = sales.Sell_to_Customer_Name;
+                salesHeader.custAddr = sales.Sell_to_Address;
+                salesHeader.custAddr2 = sales.Sell_to_Address_2;
+                salesHeader.custCity = sales.Sell_to_City;
+                salesHeader.custState = sales.Sell_to_County;
+                salesHeader.custZipcode = sales.Sell_to_Post_Code;
+                salesHeader.custContactNo = sales.Sell_to_Contact_No;
+                salesHeader.orderDate = sales.Order_Date.Date.ToString();
+                salesHeader.shipmentAgent = sales.Shipping_Agent_Code;
+                salesHeader.shipmentService = sales.Shipping_Agent_Service_Code;
+                salesHeader.orderAmt = String.Format("{0:C}", Convert.ToDecimal(sales.Total_Order_Amount));
+                salesHeader.payTerms = sales.Payment_Terms_Code;
+                salesHeader.status = sales.Status.ToString();
 
-                salesList.Add(tempValue);
+                salesList.Add(salesHeader);
             }
             return salesList;
         }
