@@ -26,11 +26,11 @@ namespace NavisionApp
                 {
                 };
                 Task<NAVService.ReadMultiple_Result> loadShipment = NAVWS.ReadMultipleAsync(filter, null, 30);
-                NAVService.ReadMultiple_Result shipment = loadShipment.Result;
+                NAVService.ReadMultiple_Result result = loadShipment.Result;
 
                 List<Shipment> listOfShipments = new List<Shipment>();
 
-                foreach (NAVService.ShipmentCard shipmentObj in shipment.ReadMultiple_Result1)
+                foreach (NAVService.ShipmentCard shipmentObj in result.ReadMultiple_Result1)
                 {
                     Shipment objShipment = new Shipment();
                     objShipment.shipmentNo = shipmentObj.No;
@@ -74,11 +74,11 @@ namespace NavisionApp
                     cusNameFilter                                   
                 };
                 Task<NAVService.ReadMultiple_Result> loadShipment = NAVWS.ReadMultipleAsync(filter, null, 30);
-                NAVService.ReadMultiple_Result shipment = loadShipment.Result;
+                NAVService.ReadMultiple_Result result = loadShipment.Result;
 
                 List<Shipment> listOfShipments = new List<Shipment>();
 
-                foreach (NAVService.ShipmentCard shipmentObj in shipment.ReadMultiple_Result1)
+                foreach (NAVService.ShipmentCard shipmentObj in result.ReadMultiple_Result1)
                 {
                     Shipment objShipment = new Shipment();
                     objShipment.shipmentNo = shipmentObj.No;
