@@ -27,7 +27,6 @@ namespace NavisionApp
                 client.ClientCredentials.Windows.ClientCredential.Password = "<password>";
                 client.ClientCredentials.Windows.ClientCredential.Domain = "DEMODOMAIN";
 
-                CreateReceipt create = new CreateReceipt();
                 var receipt = client.CreateReceiptAsync(shipNo, Convert.ToInt32(packages), Convert.ToDecimal(netWt), Convert.ToDecimal(Qty));
                 var receipted = receipt.Result;
                 int Entry = receipted.return_value;
