@@ -114,10 +114,6 @@ namespace NavisionApp
                 filter.Field = CustomerCard_Fields.Name;
                 filter.Criteria = "@*" + searchString + "*";
 
-                NAVService.CustomerCard_Filter filter2 = new NAVService.CustomerCard_Filter();
-                filter2.Field = CustomerCard_Fields.Location_Code;
-                filter2.Criteria = "RED|BLUE";
-
                 NAVService.CustomerCard_Filter[] filterArray = { filter };
                 var readMulti = client.ReadMultipleAsync(filterArray, null, 200);
 
