@@ -141,8 +141,7 @@ namespace NavisionApp
         {
             try
             {
-                string uri1 = "DynamicsNAV:////runpage?page=" + pageID.ToString();
-                Uri uri = new Uri(uri1);
+                Uri uri = new Uri("DynamicsNAV:////runpage?page=" + pageID.ToString());
 
                 // Launch the URI
                 await Windows.System.Launcher.LaunchUriAsync(uri);
