@@ -6,29 +6,29 @@ namespace NavisionApp
 {
     public class NAVVendor
     {
-        private string vendorNo1;
-        private string vendorName1;
-        private string vendAddr1;
-        private string vendAddr21;
-        private string vendCity1;
-        private string vendState1;
-        private string vendZipcode1;
-        private string vendCountry1;
-        private string vendPhoneNo1;
-        private string vendBalance1;
-        private string vendNoOfOrders1;
+        private string _vendorNo;
+        private string _vendorName;
+        private string _vendAddr;
+        private string _vendAddr2;
+        private string _vendCity;
+        private string _vendState;
+        private string _vendZipcode;
+        private string _vendCountry;
+        private string _vendPhoneNo;
+        private string _vendBalance;
+        private string _vendNoOfOrders;
 
-        public string vendorNo { get => vendorNo1; set => vendorNo1 = value; }
-        public string vendorName { get => vendorName1; set => vendorName1 = value; }
-        public string vendAddr { get => vendAddr1; set => vendAddr1 = value; }
-        public string vendAddr2 { get => vendAddr21; set => vendAddr21 = value; }
-        public string vendCity { get => vendCity1; set => vendCity1 = value; }
-        public string vendState { get => vendState1; set => vendState1 = value; }
-        public string vendZipcode { get => vendZipcode1; set => vendZipcode1 = value; }
-        public string vendCountry { get => vendCountry1; set => vendCountry1 = value; }
-        public string vendPhoneNo { get => vendPhoneNo1; set => vendPhoneNo1 = value; }
-        public string vendBalance { get => vendBalance1; set => vendBalance1 = value; }
-        public string vendNoOfOrders { get => vendNoOfOrders1; set => vendNoOfOrders1 = value; }
+        public string vendorNo { get => _vendorNo; set => _vendorNo = value; }
+        public string vendorName { get => _vendorName; set => _vendorName = value; }
+        public string vendAddr { get => _vendAddr; set => _vendAddr = value; }
+        public string vendAddr2 { get => _vendAddr2; set => _vendAddr2 = value; }
+        public string vendCity { get => _vendCity; set => _vendCity = value; }
+        public string vendState { get => _vendState; set => _vendState = value; }
+        public string vendZipcode { get => _vendZipcode; set => _vendZipcode = value; }
+        public string vendCountry { get => _vendCountry; set => _vendCountry = value; }
+        public string vendPhoneNo { get => _vendPhoneNo; set => _vendPhoneNo = value; }
+        public string vendBalance { get => _vendBalance; set => _vendBalance = value; }
+        public string vendNoOfOrders { get => _vendNoOfOrders; set => _vendNoOfOrders = value; }
     }
     public class GetVendors
     {
