@@ -1,4 +1,4 @@
-// The start: runs one job of the back end as the app's pages would call it, against the ERP
+// Runs one job of the back end as the app's pages would call it, against the ERP
 // server at localhost:7047 (the stand-in in stubs/ErpServer). Dialogs are answered on standard input.
 //   dotnet run --project example -- JOB [ARGS]
 using System;
